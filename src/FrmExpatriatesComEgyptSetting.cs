@@ -114,7 +114,7 @@ namespace Obsalin
 
                 i = 3;
                 Session.Cfg.Username = Username.Text;
-                Session.Cfg.Password = Password.Text.EncryptRSA(SERT("", 1508923236));
+                Session.Cfg.Password = Password.Text.EncryptRSA(SERT("╄║╇╖╤┄┆║┇╹╜╣╼╾┄╡╆╜╨╾", 1492985136));
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
