@@ -8,7 +8,7 @@ namespace Obsalin
         [STAThread]
         private static void Main()
         {
-            Application.Run(new FrmExpatriatesComEgyptSetting(new AppSession("expatriates-com-egypt", "expatriates.com Egypt", new AppSettings())));
+            new FrmExpatriatesComEgyptSetting(new AppSession("expatriates-com-egypt", "expatriates.com Egypt", new AppSettings())).ShowDialog();
         }
     }
 }
