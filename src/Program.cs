@@ -8,7 +8,7 @@ namespace Obsalin
         [STAThread]
         private static void Main()
         {
-            new FrmExpatriatesComEgyptSetting(new AppSession("expatriates-com-egypt", "expatriates.com Egypt", new AppSettings())).ShowDialog();
+            Application.Run(new FrmExpatriatesComEgyptSetting(new AppSession("expatriates-com-egypt", "expatriates.com Egypt", new AppSettings())));
         }
     }
 }

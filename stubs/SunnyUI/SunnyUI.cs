@@ -7,12 +7,13 @@ using System.Windows.Forms;
 namespace Sunny.UI
 {
     /// <summary>
-    /// A dialog with OK and Cancel in a strip at the bottom; each closes a modal dialog with its result.
+    /// A dialog with OK and Cancel in a strip at the bottom; each closes it with its result.
     /// </summary>
     public class UIEditForm : Form
     {
-        protected Button btnOK = new Button { Text = "OK", DialogResult = DialogResult.OK };
-        protected Button btnCancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel };
+        protected Button btnOK = new DialogButton { Text = "OK", DialogResult = DialogResult.OK };
+        protected Button btnCancel = new DialogButton { Text = "Cancel", DialogResult = DialogResult.Cancel };
+        private readonly ToolTip tip = new ToolTip();
 
         public UIEditForm()
         {
@@ -22,6 +23,28 @@ namespace Sunny.UI
             Controls.Add(strip);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
+        }
+
+        /// <summary>
+        /// Shows an error over the form for three seconds, without waiting for the user.
+        /// </summary>
+        public void ShowErrorTip(string text)
+        {
+            tip.Show(text, this, 20, 20, 3000);
+        }
+
+        /// <summary>
+        /// Sets the form's result and runs the Click handlers; then, as a dialog on Windows does, closes
+        /// the form unless a handler put the result back to None. Mono would close a modal dialog at once.
+        /// </summary>
+        private class DialogButton : Button
+        {
+            protected override void OnClick(System.EventArgs e)
+            {
+                base.OnClick(e);
+                var form = FindForm();
+                if (form != null && !form.Modal && form.DialogResult != DialogResult.None) form.Close();
+            }
         }
     }
 
