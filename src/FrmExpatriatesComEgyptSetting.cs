@@ -129,6 +129,8 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug(string.Format(SERT("", 634644168), i, ex.Message), SERT("婎婩婡婨", 1689606663));
+                DialogResult = DialogResult.None;
+                ShowErrorTip(ex.Message);
             }
         }
 

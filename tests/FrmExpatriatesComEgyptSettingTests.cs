@@ -102,7 +102,7 @@ public class FrmExpatriatesComEgyptSettingTests
     }
 
     [Fact]
-    public void OKWithAWordInAnIntervalSavesTheFieldsBeforeItOnly()
+    public void OKWithAWordInAnIntervalKeepsTheDialogOpen()
     {
         var session = NewSession();
         var output = new StringWriter();
@@ -117,6 +117,8 @@ public class FrmExpatriatesComEgyptSettingTests
                 Field(form, "IntervalNextPageMin").Text = "two";
                 Field(form, "IntervalDetailMax").Text = "12";
                 ClickOK(form);
+                Assert.True(form.Visible);
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
         }
         finally
