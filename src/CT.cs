@@ -14,6 +14,7 @@ namespace Obsalin
         public string Password { get; set; } = "Password";
         public string IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone number";
         public string Interval { get; set; } = "Interval";
+        public string GetList { get; set; } = "Get list";
         public string GetDetail { get; set; } = "Get detail";
         public string NextPage { get; set; } = "Next page";
         public string Seconds { get; set; } = "seconds";

@@ -171,7 +171,7 @@ namespace Obsalin
             LblOptions.Text = CT.Options;
             IsSaveOnlyHasPhone.Text = CT.IsSaveOnlyHasPhone;
             LblInterval.Text = CT.Interval;
-            LblIntervalList.Text = CT.GetDetail;
+            LblIntervalList.Text = CT.GetList;
             LblIntervalNextPage.Text = CT.NextPage;
             LblIntervalDetail.Text = CT.GetDetail;
             LblSecond1.Text = CT.Seconds;
