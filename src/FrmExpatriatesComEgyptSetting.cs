@@ -160,7 +160,7 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            var CT = Sunny.UI.BaseConfig<CT>.Current;
+            var CT = BaseConfig<CT>.Current;
             Text = CT.Options;
             TabOptions.Text = CT.Options;
             TabFilters.Text = CT.Filters;
@@ -210,7 +210,7 @@ namespace Obsalin
                 App.Debug(SERT("", 164923245) + ex.Message, SERT("ǑǦǦǻǦ", 236323220));
             }
 
-            FilterPhoneInitialInfo.Text = sInfo + SERT("歟歑", 1388538737) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = sInfo + SERT("歟歑", 1388538737) + BaseConfig<CT>.Current.PhoneInitial;
         }
 
         #region Dispose
